@@ -1,0 +1,23 @@
+namespace Mp3MetaData.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.5.0.0")]
+    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase 
+    {        
+        #region Default
+
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        #endregion
+
+        public Settings() 
+        {
+        }
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+    }
+}
