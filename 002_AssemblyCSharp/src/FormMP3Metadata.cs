@@ -366,8 +366,7 @@ namespace MP3Metadata
             Logger.Log("MP3Metadata", "Processing: " + CurrentFolder, LogSeverity.Info);
             Application.DoEvents();
 
-            Type shellType = Type.GetTypeFromCLSID(new Guid("13709620-C279-11CE-A49E-444553540000"));
-            Shell32.Shell objShell = (Shell32.Shell)Activator.CreateInstance(shellType);
+            Shell32.Shell objShell = new Shell32.Shell();
             Shell32.Folder objFolder = objShell.NameSpace(CurrentFolder);
 
             foreach (Shell32.FolderItem2 item in objFolder.Items())
@@ -471,8 +470,8 @@ namespace MP3Metadata
 
             gsDataFileInputName = objFolder.GetDetailsOf(item, glIndices[0]);
 
-            // Count the MP3 files in the input folder
-            string[] allfiles = Directory.GetFiles(gsDataInputPath, "*.mp3");
+            // Count the MP3 files in the current folder
+            string[] allfiles = Directory.GetFiles(sCurrentFolder, "*.mp3");
             sTracks = allfiles.GetLength(0).ToString();
 
             // Start building metadata fields
@@ -776,24 +775,24 @@ namespace MP3Metadata
             gbDirectoryNotFoundException = false;
 
             gsDataInputPath = TextBoxInputFolderPath.Text;
-            if (!gsDataInputPath.EndsWith(@"\"))
-                gsDataInputPath += @"\";
+            if (!gsDataInputPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                gsDataInputPath += Path.DirectorySeparatorChar;
 
             string timestamp = System.DateTime.Now.ToString("yyyyMMdd_hhmmsstt");
-            gsExportFileName = (gsDataInputPath + timestamp).Replace(":", "").Replace("\\", "_") + ".txt";
+            gsExportFileName = (gsDataInputPath + timestamp).Replace(":", "").Replace(Path.DirectorySeparatorChar, '_') + ".txt";
 
             folderPath = TextBoxOutputFolderPath.Text;
 
             try
             {
-                if (folderPath.EndsWith(@"\"))
+                if (folderPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 {
-                    folderPath = folderPath.Substring(0, folderPath.LastIndexOf('\\'));
-                    gswStreamWriterMetadata = new StreamWriter(folderPath + "\\" + gsExportFileName, false);
+                    folderPath = folderPath.Substring(0, folderPath.LastIndexOf(Path.DirectorySeparatorChar));
+                    gswStreamWriterMetadata = new StreamWriter(Path.Combine(folderPath, gsExportFileName), false);
                 }
                 else
                 {
-                    gswStreamWriterMetadata = new StreamWriter(folderPath + "\\" + gsExportFileName, false);
+                    gswStreamWriterMetadata = new StreamWriter(Path.Combine(folderPath, gsExportFileName), false);
                 }
             }
             catch (DirectoryNotFoundException)
@@ -937,6 +936,7 @@ namespace MP3Metadata
                 this.ButtonBrowseInputFolder.Enabled = true;
                 this.ButtonBrowseOutputFolder.Enabled = true;
                 this.ToolStripMenuItemOpenOutput.Enabled = true;
+                this.LabelProcessingStatus.Visible = true;
                 this.LabelProcessingStatus.Text = "Processing Failed";
                 Logger.Log("MP3Metadata", "Processing Failed", LogSeverity.Error);
                 // Just leave — no beep

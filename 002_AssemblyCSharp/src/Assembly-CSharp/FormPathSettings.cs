@@ -59,8 +59,8 @@ namespace MP3Metadata
 			{
 				FormMP3Metadata.gsSettingsDataInputPath = this.TextBoxDataInputPath.Text;
 				FormMP3Metadata.gsSettingsExportOutputPath = this.TextBoxExportOutputPath.Text;
-				this.UpdateConfigValue("DataInputPath", FormMP3Metadata.gsDataInputPath);
-				this.UpdateConfigValue("ExportOutputPath", FormMP3Metadata.gsExportOutputPath);
+				this.UpdateConfigValue("DataInputPath", FormMP3Metadata.gsSettingsDataInputPath);
+				this.UpdateConfigValue("ExportOutputPath", FormMP3Metadata.gsSettingsExportOutputPath);
 				global::System.Windows.Forms.MessageBox.Show("Settings saved.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				this.SettingsSaved = true;
 				base.Close();

@@ -38,12 +38,12 @@ namespace MP3Suite.Common.Logging
             }
         }
     }
-}
 
-public enum LogSeverity
-{
-    Info,
-    Warn,
-    Error,
-    Debug
+    public enum LogSeverity
+    {
+        Info,
+        Warning,
+        Error,
+        Debug
+    }
 }
