@@ -34,6 +34,7 @@ namespace MP3Metadata.Tests
 
                 w.Click("ButtonExtract");
 
+                Assert.Empty(w.Dialogs);
                 string[] lines = w.OutputLines();
                 Assert.Equal(Header, lines[0]);
                 Assert.Equal(4, lines.Length);
@@ -131,7 +132,7 @@ namespace MP3Metadata.Tests
                 w.AddMp3("", "Song", 5, t => Tag(t, "Band", "Album"));
                 Directory.Delete(w.Output);
 
-                w.Click("ButtonExtract", null);
+                w.Click("ButtonExtract");
 
                 Assert.Single(w.Dialogs);
                 Assert.Equal("Processing Failed", w.Control<Label>("LabelProcessingStatus").Text);
