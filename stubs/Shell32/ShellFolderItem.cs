@@ -7,8 +7,6 @@ namespace Shell32
 	{
 		private TagLib.File media;
 
-		private string kind;
-
 		public ShellFolderItem(string path)
 		{
 			this.Path = path;
@@ -33,27 +31,20 @@ namespace Shell32
 		{
 			get
 			{
-				if (this.kind == null)
+				TagLib.File file = this.Media;
+				if (Directory.Exists(this.Path))
 				{
-					TagLib.File file = this.Media;
-					if (Directory.Exists(this.Path))
-					{
-						this.kind = "File folder";
-					}
-					else if (file == null)
-					{
-						this.kind = "Document";
-					}
-					else if ((file.Properties.MediaTypes & TagLib.MediaTypes.Video) != 0)
-					{
-						this.kind = "Video";
-					}
-					else
-					{
-						this.kind = (file.Properties.MediaTypes & TagLib.MediaTypes.Audio) != 0 ? "Music" : "Picture";
-					}
+					return "File folder";
 				}
-				return this.kind;
+				if (file == null)
+				{
+					return "Document";
+				}
+				if ((file.Properties.MediaTypes & TagLib.MediaTypes.Video) != 0)
+				{
+					return "Video";
+				}
+				return (file.Properties.MediaTypes & TagLib.MediaTypes.Audio) != 0 ? "Music" : "Picture";
 			}
 		}
 
