@@ -520,6 +520,7 @@ namespace MP3Metadata
                 {
                     Logger.Log("MP3Metadata", "Exception: The file '" + objFolder.GetDetailsOf(item, glIndices[0]) + "' does not have valid 'Part of set' data. " + ioEx.Message, LogSeverity.Warning);
                     gbExtractDiscsFailed = true;
+                    gsDiscs = String.Empty;
                 }
                 catch (Exception ex)
                 {
@@ -1174,6 +1175,7 @@ namespace MP3Metadata
                 TextBoxInputFolderPath.Text = gsDataInputPath;
                 TextBoxOutputFolderPath.Text = gsExportOutputPath;
             }
+            frmSettings.Dispose();
         }
 
         private void ToolStripMenuItemGetPaths_Click(object sender, EventArgs e)

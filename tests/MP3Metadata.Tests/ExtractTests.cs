@@ -87,11 +87,12 @@ namespace MP3Metadata.Tests
         {
             using (var w = new Workplace())
             {
-                w.AddMp3("", "Song", 5, t => t.Title = "Song");
+                w.AddMp3("", "First", 5, t => Tag(t, "Band", "Album"));
+                w.AddMp3("Other", "Song", 5, t => t.Title = "Song");
 
                 w.Click("ButtonExtract");
 
-                Assert.Equal("Unknown", w.Row("Song")[3]);
+                Assert.Equal(new[] { "Unknown", "Unknown" }, w.Row("Song").Skip(3).Take(2));
             }
         }
 
