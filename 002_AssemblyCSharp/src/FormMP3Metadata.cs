@@ -303,7 +303,7 @@ namespace MP3Metadata
                 if (sTag == "DataInputPath")
                 {
                     gsDataInputPath = sTagValue;
-                    if (gsDataInputPath.Substring(gsDataInputPath.Length - 1, 1) == "\\")
+                    if (gsDataInputPath.EndsWith("\\"))
                     {
                         gsDataInputPath = gsDataInputPath.TrimEnd(new Char[] { '\\' });
                     }
@@ -311,7 +311,7 @@ namespace MP3Metadata
                 else if (sTag == "ExportOutputPath")
                 {
                     gsExportOutputPath = sTagValue;
-                    if (gsExportOutputPath.Substring(gsExportOutputPath.Length - 1, 1) == "\\")
+                    if (gsExportOutputPath.EndsWith("\\"))
                     {
                         gsExportOutputPath = gsExportOutputPath.TrimEnd(new Char[] { '\\' });
                     }
@@ -371,7 +371,7 @@ namespace MP3Metadata
 
             foreach (Shell32.FolderItem2 item in objFolder.Items())
             {
-                while (gbIsPaused) // Pause support
+                while (gbIsPaused && !token.IsCancellationRequested && !gbIsClosing) // Pause support, until Cancel or Exit
                 {
                     Application.DoEvents();
                     Thread.Sleep(100);
@@ -470,8 +470,8 @@ namespace MP3Metadata
 
             gsDataFileInputName = objFolder.GetDetailsOf(item, glIndices[0]);
 
-            // Count the MP3 files in the current folder
-            string[] allfiles = Directory.GetFiles(sCurrentFolder, "*.mp3");
+            // Count the music files in the current folder
+            string[] allfiles = Directory.GetFiles(sCurrentFolder).Where(IsMusicFile).ToArray();
             sTracks = allfiles.GetLength(0).ToString();
 
             // Start building metadata fields
@@ -580,7 +580,7 @@ namespace MP3Metadata
             // Song Artist
             if (gbUseSongArtistTag == true)
             {
-                sSongArtist = sArtist;
+                sSongArtist = objFolder.GetDetailsOf(item, glIndices[4]);
                 gsFileMetadata = gsFileMetadata + sQualifier + sSongArtist + sQualifier + sDelimiter;
             }
 
@@ -725,7 +725,10 @@ namespace MP3Metadata
 
             Logger.Log("MP3Metadata", "Retrieved metadata fields", LogSeverity.Info);
 
-            gsFileMetadata = gsFileMetadata.TrimEnd(new Char[] { '|' });
+            if (gsFileMetadata.EndsWith(sDelimiter))
+            {
+                gsFileMetadata = gsFileMetadata.Remove(gsFileMetadata.Length - sDelimiter.Length);
+            }
 
             // Update Progress
             giFileNumber++;
@@ -741,7 +744,7 @@ namespace MP3Metadata
                 sTrack = "0" + sTrack;
             }
 
-            LabelFileProcessing.Text = sCurrentFolder + "\\" + sTrack + " " + objFolder.GetDetailsOf(item, glIndices[3]) + ".Flac";
+            LabelFileProcessing.Text = sCurrentFolder + "\\" + sTrack + " " + objFolder.GetDetailsOf(item, glIndices[3]) + objFolder.GetDetailsOf(item, glIndices[11]);
             LabelFileProcessing.Refresh();
 
             gswStreamWriterMetadata.WriteLine(gsFileMetadata);
@@ -765,7 +768,8 @@ namespace MP3Metadata
         /// <remarks>This method processes MP3 files in the input directory specified by  <c>gsDataInputPath</c> and
         /// writes the extracted metadata to a text file in the output directory specified by  <c>TextBoxOutputFolderPath</c>. The
         /// processing can be canceled via a <see cref="CancellationToken"/>. If the output directory does not exist, the user
-        /// is told to create it with the Create checkbox and button, and no file is processed.  Progress is logged,
+        /// is told to create it with the Create checkbox and button, and no file is processed; if the input directory does
+        /// not exist, the user is told so.  The output file is closed however processing ends.  Progress is logged,
         /// including any error encountered while opening the output file.</remarks>
         private void ExtractMetadata()
         {
@@ -812,20 +816,31 @@ namespace MP3Metadata
             {
                 giFileCount = 0;
 
-                // Count MP3 files in the input folder and its subfolders
-                if (giFileCount == 0)
+                try
                 {
-                    giFileCount = Directory.EnumerateFiles(gsDataInputPath, "*.mp3", SearchOption.AllDirectories).Count();
+                    // Count music files in the input folder and its subfolders
+                    if (giFileCount == 0)
+                    {
+                        giFileCount = Directory.EnumerateFiles(gsDataInputPath, "*", SearchOption.AllDirectories).Count(IsMusicFile);
+                    }
+
+                    SetMetadataHeaders();
+                    gswStreamWriterMetadata.Flush();
+
+                    // Process all files
+                    RecurseFolders(gsDataInputPath, token);
                 }
-
-                SetMetadataHeaders();
-                gswStreamWriterMetadata.Flush();
-
-                // Process all files
-                RecurseFolders(gsDataInputPath, token);
-
-                gswStreamWriterMetadata.Close();
-                gswStreamWriterMetadata.Dispose();
+                catch (DirectoryNotFoundException)
+                {
+                    Logger.Log("MP3Metadata", "Exception: The input folder does not exist " + gsDataInputPath, LogSeverity.Warning);
+                    MessageBox.Show("The input folder does not exist.");
+                    gbDirectoryNotFoundException = true;
+                }
+                finally
+                {
+                    gswStreamWriterMetadata.Close();
+                    gswStreamWriterMetadata.Dispose();
+                }
             }
         }
 
@@ -850,7 +865,7 @@ namespace MP3Metadata
             if (gbUseDiscTag) gsHeader = gsHeader + qualifier + "Disc" + qualifier + delimiter;
             if (gbUseDiscsTag) gsHeader = gsHeader + qualifier + "Discs" + qualifier + delimiter;
             if (gbUseTitleTag) gsHeader = gsHeader + qualifier + "Title" + qualifier + delimiter;
-            if (gbUseArtistTag) gsHeader = gsHeader + qualifier + "Artist" + qualifier + delimiter;
+            if (gbUseAlbumArtistTag) gsHeader = gsHeader + qualifier + "Artist" + qualifier + delimiter;
             if (gbUseSongArtistTag) gsHeader = gsHeader + qualifier + "SongArtist" + qualifier + delimiter;
             if (gbUseSortArtistTag) gsHeader = gsHeader + qualifier + "SortArtist" + qualifier + delimiter;
             if (gbUseAlbumTag) gsHeader = gsHeader + qualifier + "Album" + qualifier + delimiter;
@@ -877,7 +892,8 @@ namespace MP3Metadata
         /// processing state, including disabling certain buttons and updating labels. Starts the timer to track
         /// processing duration. Computes and displays the start time of the operation.  Invokes the <see
         /// cref="ExtractMetadata"/> method to perform the metadata extraction.  Updates the UI and beeps upon
-        /// completion, or restores the controls and reports failure when the output folder is missing.</remarks>
+        /// completion unless canceled, or restores the controls and reports failure when the input or output folder is
+        /// missing.</remarks>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The event data.</param>
         private void ButtonExtractNow_Click(object sender, EventArgs e)
@@ -905,7 +921,7 @@ namespace MP3Metadata
             string seconds = System.DateTime.Now.TimeOfDay.Seconds.ToString();
             if (hour.ToString().Length == 1 || hour <= 12)
             {
-                hours = hour.ToString();
+                hours = hour == 0 ? "12" : hour.ToString();
             }
             else if (hour > 12)
             {
@@ -940,6 +956,8 @@ namespace MP3Metadata
                 this.LabelProcessingStatus.Visible = true;
                 this.LabelProcessingStatus.Text = "Processing Failed";
                 Logger.Log("MP3Metadata", "Processing Failed", LogSeverity.Error);
+                gsWatch.Stop();
+                gsWatch.Reset();
                 // Just leave — no beep
                 return;
             }
@@ -951,10 +969,13 @@ namespace MP3Metadata
 
                 // Make the Processing Status label visible
                 this.LabelProcessingStatus.Visible = true;
-                this.LabelProcessingStatus.Text = "Processing Complete!";
+                if (!_cancellationTokenSource.IsCancellationRequested)
+                {
+                    this.LabelProcessingStatus.Text = "Processing Complete!";
 
-                // Beep when processing is complete
-                Console.Beep();
+                    // Beep when processing is complete
+                    Console.Beep();
+                }
 
                 // Reset UI state
                 this.ButtonCancel.Enabled = false;

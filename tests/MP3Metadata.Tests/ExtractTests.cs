@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,6 +17,7 @@ namespace MP3Metadata.Tests
             t.Disc = 1;
             t.DiscCount = 2;
             t.AlbumArtists = new[] { artist };
+            t.Performers = new[] { artist };
             t.Album = album;
             t.Genres = new[] { "Rock" };
             t.Year = 1999;
@@ -27,7 +29,7 @@ namespace MP3Metadata.Tests
         {
             using (var w = new Workplace())
             {
-                string intro = w.AddMp3("", "Intro", 65, t => Tag(t, "Band", "Album", 1));
+                string intro = w.AddMp3("", "Intro", 65, t => { Tag(t, "Band", "Album", 1); t.Performers = new[] { "The Singer" }; });
                 w.AddMp3("Disc 2", "Second", 5, t => Tag(t, "Band", "Album", 2));
                 w.AddMp3("Disc 2", "Third", 5, t => Tag(t, "Band", "Album", 3));
                 File.WriteAllText(Path.Combine(w.Input, "notes.txt"), "not music");
@@ -39,7 +41,7 @@ namespace MP3Metadata.Tests
                 Assert.Equal(Header, lines[0]);
                 Assert.Equal(4, lines.Length);
                 string created = File.GetCreationTime(intro).ToString("g");
-                Assert.Equal("Intro|01|01|01|02|Song 1|Band|Band|Band|Album|Album|8kbps|Rock|1999|Live|mp3|Music|1:05|" + created, string.Join("|", w.Row("Intro")));
+                Assert.Equal("Intro|01|01|01|02|Song 1|Band|The Singer|Singer, The|Album|Album|8kbps|Rock|1999|Live|mp3|Music|1:05|" + created, string.Join("|", w.Row("Intro")));
                 Assert.Equal("02", w.Row("Third")[2]);
                 Assert.Equal("File Now Processing 3 of 3:", w.Control<Label>("LabelFileNowProcessing").Text);
                 Assert.Equal(3, w.Control<ProgressBar>("ProgressBarProgress").Value);
@@ -110,17 +112,19 @@ namespace MP3Metadata.Tests
             }
         }
 
-        [Fact]
-        public void AColumnSwitchedOffInTheConfigIsLeftOut()
+        [Theory]
+        [InlineData("UseGenreTag", "Genre", "Rock")]
+        [InlineData("UseAlbumArtist", "Artist", "Band")]
+        public void AColumnSwitchedOffInTheConfigIsLeftOut(string key, string column, string value)
         {
-            using (var w = new Workplace("UseGenreTag=false\n"))
+            using (var w = new Workplace(key + "=false\n"))
             {
-                w.AddMp3("", "Song", 5, t => Tag(t, "Band", "Album"));
+                w.AddMp3("", "Song", 5, t => { Tag(t, "Band", "Album"); t.Performers = new[] { "Singer" }; });
 
                 w.Click("ButtonExtract");
 
-                Assert.Equal(Header.Replace("|\"Genre\"", ""), w.OutputLines()[0]);
-                Assert.DoesNotContain("Rock", w.Row("Song"));
+                Assert.Equal(Header.Replace("|\"" + column + "\"", ""), w.OutputLines()[0]);
+                Assert.DoesNotContain(value, w.Row("Song"));
                 Assert.Equal(18, w.Row("Song").Length);
             }
         }
@@ -149,6 +153,21 @@ namespace MP3Metadata.Tests
         }
 
         [Fact]
+        public void AMissingInputFolderFails()
+        {
+            using (var w = new Workplace())
+            {
+                w.Control<TextBox>("TextBoxInputFolderPath").Text = Path.Combine(w.Root, "missing");
+
+                w.Click("ButtonExtract");
+
+                Assert.Single(w.Dialogs);
+                Assert.Equal("Processing Failed", w.Control<Label>("LabelProcessingStatus").Text);
+                Assert.True(w.Control<Button>("ButtonExtract").Enabled);
+            }
+        }
+
+        [Fact]
         public void CancelDuringARunStopsIt()
         {
             using (var w = new Workplace())
@@ -163,6 +182,44 @@ namespace MP3Metadata.Tests
                 }
 
                 Assert.Equal(new[] { Header }, w.OutputLines());
+            }
+        }
+
+        [Theory]
+        [InlineData("ButtonCancel")]
+        [InlineData("ButtonExit")]
+        public void CancelOrExitWhilePausedEndsTheRun(string button)
+        {
+            using (var w = new Workplace())
+            {
+                w.AddMp3("", "Song", 5, t => Tag(t, "Band", "Album"));
+                int ticks = 0;
+                bool held = false;
+                using (var timer = new Timer { Interval = 1 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        if (++ticks == 1)
+                        {
+                            w.Click("ButtonPause");
+                        }
+                        else if (ticks == 2)
+                        {
+                            w.Click(button);
+                        }
+                        else if (ticks == 20)
+                        {
+                            // Still paused after the click: note it, and let the run go on so that the test ends.
+                            held = true;
+                            typeof(FormMP3Metadata).GetField("gbIsPaused", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(w.Form, false);
+                        }
+                    };
+                    timer.Start();
+                    System.Threading.Thread.Sleep(50);
+                    w.Click("ButtonExtract");
+                }
+
+                Assert.False(held);
             }
         }
 

@@ -14,5 +14,14 @@ namespace MP3Metadata.Tests
                 Assert.Equal(w.Output, w.Control<TextBox>("TextBoxOutputFolderPath").Text);
             }
         }
+
+        [Fact]
+        public void AnEmptyPathInTheConfigLeavesItsBoxEmpty()
+        {
+            using (var w = new Workplace("DataInputPath=\n"))
+            {
+                Assert.Equal("", w.Control<TextBox>("TextBoxInputFolderPath").Text);
+            }
+        }
     }
 }

@@ -10,7 +10,6 @@ namespace MP3Suite.Common.Logging
 
         // New scheme: C:\MP3Suite\<App>\logs\
         private static readonly string baseDir = @"C:\MP3Suite\AppName\logs";
-        private static string appDir = string.Empty;
 
         private static readonly string sessionStamp = DateTime.Now.ToString("yyyyMMdd_HHmmss");
 
@@ -19,7 +18,7 @@ namespace MP3Suite.Common.Logging
 
         private static string GetDailyLogFile(string appName)
         {
-            appDir = baseDir.Replace("AppName", appName);
+            string appDir = baseDir.Replace("AppName", appName);
             Directory.CreateDirectory(appDir);
 
             string day = DateTime.Now.ToString("yyyyMMdd");

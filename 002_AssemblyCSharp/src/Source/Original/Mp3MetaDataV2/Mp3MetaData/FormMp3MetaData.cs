@@ -117,9 +117,9 @@ namespace Mp3MetaData
 
         private void FormMp3MetaData_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            FormMp3MetaData.gswStreamWriterMetadata.Flush();
-            FormMp3MetaData.gswStreamWriterMetadata.Close();
-            FormMp3MetaData.gswStreamWriterMetadata.Dispose();
+            FormMp3MetaData.gswStreamWriterMetadata?.Flush();
+            FormMp3MetaData.gswStreamWriterMetadata?.Close();
+            FormMp3MetaData.gswStreamWriterMetadata?.Dispose();
             this.Close();
             return;
         }
@@ -272,7 +272,7 @@ namespace Mp3MetaData
                 if (lsConfigKey == "DataInputPath")
                 {
                     FormMp3MetaData.gsDataInputPath = lsConfigValue;
-                    if (FormMp3MetaData.gsDataInputPath.Substring(FormMp3MetaData.gsDataInputPath.Length - 1, 1) != "\\")
+                    if (FormMp3MetaData.gsDataInputPath.EndsWith("\\") == false)
                     {
                         FormMp3MetaData.gsDataInputPath = FormMp3MetaData.gsDataInputPath + "\\";
                     }
@@ -280,7 +280,7 @@ namespace Mp3MetaData
                 else if (lsConfigKey == "ExportOutputPath")
                 {
                     FormMp3MetaData.gsExportOutputPath = lsConfigValue;
-                    if (FormMp3MetaData.gsExportOutputPath.Substring(FormMp3MetaData.gsExportOutputPath.Length - 1, 1) != "\\")
+                    if (FormMp3MetaData.gsExportOutputPath.EndsWith("\\") == false)
                     {
                         FormMp3MetaData.gsExportOutputPath = FormMp3MetaData.gsExportOutputPath + "\\";
                     }
@@ -323,7 +323,7 @@ namespace Mp3MetaData
             foreach (FolderItem2 item in items)
             {
                 // Block execution while going through each file until global is no longer true
-                while (gbIsPaused == true)
+                while (gbIsPaused == true && token.IsCancellationRequested == false)
                 {
                     Application.DoEvents();
                     Thread.Sleep(100);
@@ -499,7 +499,7 @@ namespace Mp3MetaData
             }
             if (gbUseSongArtistTag == true)
             {
-                lsSongArtist = lsArtist;
+                lsSongArtist = objFolder.GetDetailsOf(item, glIndices[4]);
                 FormMp3MetaData.gsFileMetaData = FormMp3MetaData.gsFileMetaData + lsPrefix + lsSongArtist + lsPrefix + lsDelimiter; // Song Artist
             }
             if (gbUseSortArtistTag == true)
@@ -556,7 +556,10 @@ namespace Mp3MetaData
             if (gbUseBitRateTag == true)
             {
                 lsBitRate = objFolder.GetDetailsOf(item, glIndices[7]).Trim();
-                lsBitRate = lsBitRate.Substring(1, lsBitRate.Length - 1);
+                if (lsBitRate.Length > 0)
+                {
+                    lsBitRate = lsBitRate.Substring(1, lsBitRate.Length - 1);
+                }
                 FormMp3MetaData.gsFileMetaData = FormMp3MetaData.gsFileMetaData + lsPrefix + lsBitRate + lsPrefix + lsDelimiter; // Bit Rate
             }
             if (gbUseGenreTag == true)
@@ -616,7 +619,10 @@ namespace Mp3MetaData
 
             Logger.Log("Retrieved metadata fields");
             // Trim the trailing '|' 
-            FormMp3MetaData.gsFileMetaData = FormMp3MetaData.gsFileMetaData.TrimEnd('|');
+            if (FormMp3MetaData.gsFileMetaData.EndsWith(lsDelimiter))
+            {
+                FormMp3MetaData.gsFileMetaData = FormMp3MetaData.gsFileMetaData.Remove(FormMp3MetaData.gsFileMetaData.Length - lsDelimiter.Length);
+            }
             FormMp3MetaData.giFileNumber++;
 
             this.LabelFileNowProcessing.Text = "File Now Processing " + FormMp3MetaData.giFileNumber.ToString() + " of " + FormMp3MetaData.giFileCount.ToString() + ":";
@@ -690,22 +696,35 @@ namespace Mp3MetaData
             }
             
             FormMp3MetaData.giFileCount = 0;
-            if (FormMp3MetaData.giFileCount == 0)
+            try
             {
-                FormMp3MetaData.giFileCount = System.IO.Directory
-                                                .EnumerateFiles(FormMp3MetaData.gsDataInputPath,
-                                                                 "*.mp3", 
-                                                                 System.IO.SearchOption.AllDirectories)
-                                                .Select(file => file)
-                                                .Count();
+                if (FormMp3MetaData.giFileCount == 0)
+                {
+                    FormMp3MetaData.giFileCount = System.IO.Directory
+                                                    .EnumerateFiles(FormMp3MetaData.gsDataInputPath,
+                                                                     "*.mp3", 
+                                                                     System.IO.SearchOption.AllDirectories)
+                                                    .Select(file => file)
+                                                    .Count();
+                }
+
+                SetMetaDataHeaders();
+
+                FormMp3MetaData.gswStreamWriterMetadata.Flush();
+                this.RecurseFolders(FormMp3MetaData.gsDataInputPath, cancellationToken);
             }
-
-            SetMetaDataHeaders();
-
-            FormMp3MetaData.gswStreamWriterMetadata.Flush();
-            this.RecurseFolders(FormMp3MetaData.gsDataInputPath, cancellationToken);
-            FormMp3MetaData.gswStreamWriterMetadata.Close();
-            FormMp3MetaData.gswStreamWriterMetadata.Dispose();
+            catch (DirectoryNotFoundException)
+            {
+                Logger.Log("Exception: The input folder does not exist " + FormMp3MetaData.gsDataInputPath);
+                MessageBox.Show("The input folder does not exist.");
+                FormMp3MetaData.gbDirectoryNotFoundException = true;
+            }
+            finally
+            {
+                FormMp3MetaData.gswStreamWriterMetadata.Close();
+                FormMp3MetaData.gswStreamWriterMetadata.Dispose();
+                FormMp3MetaData.gswStreamWriterMetadata = null;
+            }
 
             return;
         }
@@ -743,7 +762,7 @@ namespace Mp3MetaData
             {
                 FormMp3MetaData.gsHeader = FormMp3MetaData.gsHeader + quote + "Title" + quote + lsDelimiter; // Title
             }
-            if (gbUseArtistTag == true)
+            if (gbUseAlbumArtistTag == true)
             {
                 FormMp3MetaData.gsHeader = FormMp3MetaData.gsHeader + quote + "Artist" + quote + lsDelimiter; // Album Artist
             }
@@ -824,7 +843,7 @@ namespace Mp3MetaData
 
             if ((reportedHour.ToString().Length == 1) || (reportedHour <= 12))
             {
-                labelHoursMinutes = reportedHour.ToString();
+                labelHoursMinutes = reportedHour == 0 ? "12" : reportedHour.ToString();
             }
             else if (reportedHour > 12)
             {
@@ -857,13 +876,18 @@ namespace Mp3MetaData
                 ToolStripMenuItemOpenOutput.Enabled = true;
                 this.LabelProcessingStatus.Text = "Processing Failed";
                 Logger.Log("Processing Failed");
+                gsWatch.Stop();
+                gsWatch.Reset();
                 return;
             }
             gsWatch.Stop();
             gsWatch.Reset();
             this.LabelProcessingStatus.Visible = true;
-            this.LabelProcessingStatus.Text = "Processing Complete!";
-            Console.Beep();            
+            if (_cancellationTokenSource.IsCancellationRequested == false)
+            {
+                this.LabelProcessingStatus.Text = "Processing Complete!";
+                Console.Beep();
+            }
             ButtonCancel.Enabled = false;
             ButtonPauseRun.Enabled = false;
             ButtonExtractNow.Enabled = true;
@@ -1016,6 +1040,7 @@ namespace Mp3MetaData
         private void ButtonExit_Click(object sender, EventArgs e)
         {
             gbIsClosing = true;
+            _cancellationTokenSource?.Cancel();
             this.Close();
         }
 
