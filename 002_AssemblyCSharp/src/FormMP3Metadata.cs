@@ -1249,6 +1249,9 @@ namespace MP3Metadata
             this.LabelProcessingStatus.Text = "Processing Canceled.";
             gsWatch.Stop();
             this.ButtonCancel.Enabled = false;
+            gbIsPaused = false; // Cancel also ends a pause, so the next run starts unpaused
+            ButtonPause.Visible = true;
+            ButtonResumeRun.Visible = false;
         }
 
         /// <summary>

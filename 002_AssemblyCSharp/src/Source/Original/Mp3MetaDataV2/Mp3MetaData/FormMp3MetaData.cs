@@ -1103,6 +1103,9 @@ namespace Mp3MetaData
             this.LabelProcessingStatus.Text = "Processing Canceled.";
             gsWatch.Stop();
             ButtonCancel.Enabled = false;
+            gbIsPaused = false; // Cancel also ends a pause, so the next run starts unpaused
+            ButtonPauseRun.Visible = true;
+            ButtonResumeRun.Visible = false;
         }
 
         private void ToolStripMenuItemOpenOutput_Click(object sender, EventArgs e)
