@@ -1,16 +1,16 @@
 #!/bin/sh
 # Builds MP3Metadata and starts it under Mono from the working folder run/, where its config is the file
-# named 'c:\MP3Suite\MP3Metadata\config.txt' (copied from 002_AssemblyCSharp/config.txt when missing),
+# named 'c:\MP3Suite\MP3Metadata\config.txt' (copied from MP3Metadata/config.txt when missing),
 # with stubs/ on the PATH, on the display there is or else on Xvfb.
 set -e
 cd "$(dirname "$0")"
-dotnet build 002_AssemblyCSharp/MP3Metadata.csproj -nologo -v q
+dotnet build MP3Metadata/MP3Metadata.csproj -nologo -v q
 mkdir -p run
-[ -f 'run/c:\MP3Suite\MP3Metadata\config.txt' ] || cp 002_AssemblyCSharp/config.txt 'run/c:\MP3Suite\MP3Metadata\config.txt'
+[ -f 'run/c:\MP3Suite\MP3Metadata\config.txt' ] || cp MP3Metadata/config.txt 'run/c:\MP3Suite\MP3Metadata\config.txt'
 cd run
 PATH="$PWD/../stubs:$PATH"
 export PATH
 if [ -n "$DISPLAY" ]; then
-    exec mono ../002_AssemblyCSharp/bin/Debug/net48/MP3Metadata.exe
+    exec mono ../MP3Metadata/bin/Debug/net48/MP3Metadata.exe
 fi
-exec xvfb-run -a mono ../002_AssemblyCSharp/bin/Debug/net48/MP3Metadata.exe
+exec xvfb-run -a mono ../MP3Metadata/bin/Debug/net48/MP3Metadata.exe
