@@ -23,8 +23,7 @@ namespace MP3Metadata
 		// Token: 0x0600004F RID: 79 RVA: 0x00004E94 File Offset: 0x00003094
 		private void FormSettings_Load(object sender, EventArgs e)
 		{
-			bool flag = !File.Exists(this.gsConfigPath);
-			if (!flag)
+			if (File.Exists(this.gsConfigPath))
 			{
 				this.TextBoxDataInputPath.Text = FormMP3Metadata.gsSettingsDataInputPath;
 				this.TextBoxExportOutputPath.Text = FormMP3Metadata.gsSettingsExportOutputPath;
@@ -34,26 +33,24 @@ namespace MP3Metadata
 		// Token: 0x06000050 RID: 80 RVA: 0x00004ED0 File Offset: 0x000030D0
 		private void UpdateConfigValue(string key, string newValue)
 		{
-			string[] array = File.ReadAllLines(this.gsConfigPath);
-			for (int i = 0; i < array.Length; i++)
+			string[] lines = File.ReadAllLines(this.gsConfigPath);
+			for (int i = 0; i < lines.Length; i++)
 			{
-				bool flag = array[i].StartsWith(key + "=", StringComparison.OrdinalIgnoreCase);
-				if (flag)
+				if (lines[i].StartsWith(key + "=", StringComparison.OrdinalIgnoreCase))
 				{
-					array[i] = key + "=" + newValue;
+					lines[i] = key + "=" + newValue;
 					break;
 				}
 			}
-			File.WriteAllLines(this.gsConfigPath, array);
+			File.WriteAllLines(this.gsConfigPath, lines);
 		}
 
 		// Token: 0x06000051 RID: 81 RVA: 0x00004F38 File Offset: 0x00003138
 		private void ButtonSave_Click(object sender, EventArgs e)
 		{
-			bool flag = !Directory.Exists(this.TextBoxDataInputPath.Text) || !Directory.Exists(this.TextBoxExportOutputPath.Text);
-			if (flag)
+			if (!Directory.Exists(this.TextBoxDataInputPath.Text) || !Directory.Exists(this.TextBoxExportOutputPath.Text))
 			{
-				global::System.Windows.Forms.MessageBox.Show("Please enter valid folder paths.", "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show("Please enter valid folder paths.", "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			else
 			{
@@ -61,7 +58,7 @@ namespace MP3Metadata
 				FormMP3Metadata.gsSettingsExportOutputPath = this.TextBoxExportOutputPath.Text;
 				this.UpdateConfigValue("DataInputPath", FormMP3Metadata.gsSettingsDataInputPath);
 				this.UpdateConfigValue("ExportOutputPath", FormMP3Metadata.gsSettingsExportOutputPath);
-				global::System.Windows.Forms.MessageBox.Show("Settings saved.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show("Settings saved.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				this.SettingsSaved = true;
 				base.Close();
 			}
@@ -76,8 +73,7 @@ namespace MP3Metadata
 		// Token: 0x06000053 RID: 83 RVA: 0x00004FF4 File Offset: 0x000031F4
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

@@ -16,37 +16,37 @@ namespace MP3Metadata
 
 		private static string KeyOf(string line)
 		{
-			int num = line.IndexOf('=');
-			return (num > 0) ? line.Substring(0, num).Trim() : null;
+			int delimiter = line.IndexOf('=');
+			return (delimiter > 0) ? line.Substring(0, delimiter).Trim() : null;
 		}
 
 		private void FormTagSettings_Load(object sender, EventArgs e)
 		{
-			string[] array = File.ReadAllLines(this.gsConfigPath);
+			string[] lines = File.ReadAllLines(this.gsConfigPath);
 			foreach (CheckBox checkBox in this.CheckBoxTags)
 			{
-				string line = array.LastOrDefault((string l) => FormTagSettings.KeyOf(l) == (string)checkBox.Tag);
+				string line = lines.LastOrDefault((string l) => FormTagSettings.KeyOf(l) == (string)checkBox.Tag);
 				checkBox.Checked = line == null || line.Substring(line.IndexOf('=') + 1).Trim().ToLower() == "true";
 			}
 		}
 
 		private void ButtonSave_Click(object sender, EventArgs e)
 		{
-			List<string> list = File.ReadAllLines(this.gsConfigPath).ToList();
+			List<string> lines = File.ReadAllLines(this.gsConfigPath).ToList();
 			foreach (CheckBox checkBox in this.CheckBoxTags)
 			{
 				string line = (string)checkBox.Tag + "=" + (checkBox.Checked ? "true" : "false");
-				int num = list.FindLastIndex((string l) => FormTagSettings.KeyOf(l) == (string)checkBox.Tag);
-				if (num < 0)
+				int index = lines.FindLastIndex((string l) => FormTagSettings.KeyOf(l) == (string)checkBox.Tag);
+				if (index < 0)
 				{
-					list.Add(line);
+					lines.Add(line);
 				}
 				else
 				{
-					list[num] = line;
+					lines[index] = line;
 				}
 			}
-			File.WriteAllLines(this.gsConfigPath, list);
+			File.WriteAllLines(this.gsConfigPath, lines);
 			base.Close();
 		}
 

@@ -23,8 +23,7 @@ namespace MP3Metadata.Properties
 		{
 			get
 			{
-				bool flag = object.ReferenceEquals(Resources.resourceMan, null);
-				if (flag)
+				if (object.ReferenceEquals(Resources.resourceMan, null))
 				{
 					ResourceManager temp = new ResourceManager("MP3Metadata.Properties.Resources", typeof(Resources).Assembly);
 					Resources.resourceMan = temp;
